@@ -1,0 +1,9 @@
+namespace Bralerio.Life.BLServer.ClientWebAPIInfo
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public sealed class BimaPlusYeildInfo
+    {
+    }
+}
