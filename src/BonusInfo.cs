@@ -1,4 +1,3 @@
-using Bralerio.Life.BLServer.TLProcs;
 using System;
 using System.Collections.Generic;
 
