@@ -36,10 +36,9 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
     {
         public PremiumInfoResult Premium { get; set; }
         /// <summary>
-        /// Convert.ToDateTime parses using the current culture, while CashInflowInfo builds
-        /// 1900-01-01 directly with the DateTime constructor.
+        /// 1900-01-01 matches DefaultInfo.START_DATE_CONST, whatever the current culture.
         /// </summary>
-        public DateTime StartDate { get; set; } = Convert.ToDateTime("01/01/1900");
+        public DateTime StartDate { get; set; } = new DateTime(1900, 01, 01);
         public DateTime EndDate { get; set; } = new DateTime(2099, 03, 31);
         public bool IncludeMaturity { get; set; } = false;
         public bool IncludeTerminalBonusOrLAdd { get; set; } = true;

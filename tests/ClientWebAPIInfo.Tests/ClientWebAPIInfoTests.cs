@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.Json;
 using Bralerio.Life.BLServer.ClientWebAPIInfo;
 using Xunit;
@@ -110,6 +111,13 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo.Tests
                 Assert.Equal(DefaultInfo.START_DATE_CONST, json.GetProperty("StartDate").GetDateTime());
                 Assert.Equal(DefaultInfo.DUMMY_DATE_CONST, json.GetProperty("EndDate").GetDateTime());
             }
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                Assert.Equal(DefaultInfo.START_DATE_CONST, new ProcessCashInflowInfo().StartDate);
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
 
             var result = Read<ProjectedMaturityValueInfoResult>(@"{""MaturityValue"":250000,
                 ""MaturityAmountBreakUp"":[{""InflowDate"":""2044-04-01T00:00:00"",""InflowAmount"":250000,""TerminalBonus"":15000}],
