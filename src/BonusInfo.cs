@@ -16,11 +16,11 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// -2 means no assumed bonus rate was supplied; a real rate of -2 cannot be told apart from
         /// it.
         /// </summary>
-        public double AssumedBonusRate { get; set; } = -2; //default value
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
         /// <summary>
         /// -999 means no assumed step rate was supplied.
         /// </summary>
-        public double AssumedStepRate { get; set; } = -999; //default value
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST;
         /// <summary>
         /// A byte, so the maturity age is limited to 0 to 255.
         /// </summary>

@@ -12,16 +12,16 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// <summary>
         /// 1900-01-01 matches DefaultInfo.START_DATE_CONST and means no lower date limit.
         /// </summary>
-        public DateTime StartDate { get; set; } = new DateTime(1900, 01, 01);
-        public DateTime EndDate { get; set; } = new DateTime(2099, 03, 31);
+        public DateTime StartDate { get; set; } = DefaultInfo.START_DATE_CONST;
+        public DateTime EndDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
         public int MaturityAge { get; set; } = 80;
         public bool includeTerminalBonusOrLAdd { get; set; } = true;
         public BonusOrULIPScenario BonusOrULIPScenario { get; set; }
         /// <summary>
         /// -2 and -999 mark unset rates, as in BonusInfo.
         /// </summary>
-        public double AssumedBonusRate { get; set; } = -2; //default value
-        public double AssumedStepRate { get; set; } = -999; //default value
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST;
     }
 
     public sealed class CashInflowInfoResult : IDisposable
@@ -38,8 +38,8 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// <summary>
         /// 1900-01-01 matches DefaultInfo.START_DATE_CONST, whatever the current culture.
         /// </summary>
-        public DateTime StartDate { get; set; } = new DateTime(1900, 01, 01);
-        public DateTime EndDate { get; set; } = new DateTime(2099, 03, 31);
+        public DateTime StartDate { get; set; } = DefaultInfo.START_DATE_CONST;
+        public DateTime EndDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
         public bool IncludeMaturity { get; set; } = false;
         public bool IncludeTerminalBonusOrLAdd { get; set; } = true;
         /// <summary>

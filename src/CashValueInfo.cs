@@ -13,9 +13,9 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         public int MatuAge { get; set; }
         public ULIPParamInfo ULIPPara { get; set; }
         public double UnitFundValue { get; set; }
-        public double AssumedBonusRate { get; set; } = -2; //default value
-        public double AssumedStepRate { get; set; } = -999; //default value
-        public double AssumedTerminalBonusRate { get; set; } = -2; //default value
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST;
+        public double AssumedTerminalBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
         public BonusOrULIPScenario BonusOrULIPScenario { get; set; }
         /// <summary>
         /// Carries the same kind of 186 list as BonusInfo, under a different name.

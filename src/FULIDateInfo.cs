@@ -17,7 +17,7 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// Starts as 31 March 2099, so a caller that does not set it sends that date, not
         /// DateTime.MinValue.
         /// </summary>
-        public DateTime ExisFULIDate { get; set; } = new DateTime(2099, 3, 31);
+        public DateTime ExisFULIDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
 
         #endregion
 

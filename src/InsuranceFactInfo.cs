@@ -21,7 +21,7 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// <summary>
         /// 2099-03-31 matches DefaultInfo.DUMMY_DATE_CONST.
         /// </summary>
-        public DateTime ChartUptoDate { get; set; } = new DateTime(2099, 3, 31);
+        public DateTime ChartUptoDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
         public int NoofSettlement { get; set; }
         public bool IsSettlementOption { get; set; }
         public string SettlementOption { get; set; }
@@ -72,7 +72,7 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         public TaxSlabInfo TaxSlab { get; set; }
         public BonusOrULIPScenario BonusOrULIPScenario { get; set; }
         public bool IncludeTerminalBonusOrLAdd { get; set; } = true;
-        public DateTime ChartUptoDate { get; set; } = new DateTime(2099, 3, 31);
+        public DateTime ChartUptoDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
         public ULIPParamInfo ULIPParam { get; set; }
         public string InsuranceType { get; set; }
         public PresentationType PresentationType { get; set; }

@@ -17,16 +17,16 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// These amounts and rates default to -2, not 0, so a zero sent by a caller differs from an
         /// unset field.
         /// </summary>
-        public double riskCoverBonusAmt { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
-        public double GuaranteedAddition { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
-        public double AssumedBonusRate { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
+        public double riskCoverBonusAmt { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
+        public double GuaranteedAddition { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
 
         /// <summary>
         /// Defaults to -999, the same default as AssumedStepRate in ProjectedMaturityValueInfo.
         /// </summary>
-        public double AssumedStepRate { get; set; } = -999; //Task- 218382- Code Push for Generic Functions
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST; //Task- 218382- Code Push for Generic Functions
 
-        public double AssumedTerminalBonusRate { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
+        public double AssumedTerminalBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
 
         public double UnitFundValue { get; set; } //Task- 218382- Code Push for Generic Functions
 

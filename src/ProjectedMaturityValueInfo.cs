@@ -27,17 +27,17 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// Defaults to -2, not 0, so a caller that sets a zero rate sends a value different from an
         /// unset one.
         /// </summary>
-        public double AssumedBonusRate { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
 
         /// <summary>
         /// Defaults to -999, again kept apart from any step rate a caller would set.
         /// </summary>
-        public double AssumedStepRate { get; set; } = -999; //Task- 218382- Code Push for Generic Functions
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST; //Task- 218382- Code Push for Generic Functions
 
         /// <summary>
         /// Same -2 default as AssumedBonusRate.
         /// </summary>
-        public double AssumedTerminalBonusRate { get; set; } = -2; //Task- 218382- Code Push for Generic Functions
+        public double AssumedTerminalBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST; //Task- 218382- Code Push for Generic Functions
 
         /// <summary>
         /// Starts as true, so terminal bonus or loyalty addition is part of the request unless

@@ -9,7 +9,7 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
     /// </summary>
     public class RevivalInfo : PremiumBaseInfo
     {
-        public DateTime EndDueDate { get; set; } = new DateTime(2099, 3, 31);
+        public DateTime EndDueDate { get; set; } = DefaultInfo.DUMMY_DATE_CONST;
 
         public string PoliStat { get; set; } = "0";
 

@@ -11,18 +11,18 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
         /// <summary>
         /// Loan, surrender and assumed bonus values default to -2 rather than 0.
         /// </summary>
-        public double LoanBonus { get; set; } = -2;
+        public double LoanBonus { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
 
-        public double SurrenderValueBonus { get; set; } = -2;
+        public double SurrenderValueBonus { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
 
-        public double GuaranteedAddition { get; set; } = -2;
+        public double GuaranteedAddition { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
 
-        public double AssumedBonusRate { get; set; } = -2;
+        public double AssumedBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
 
         /// <summary>
         /// AssumedStepRate uses its own marker, -999.
         /// </summary>
-        public double AssumedStepRate { get; set; } = -999;
+        public double AssumedStepRate { get; set; } = DefaultInfo.NUMERIC_VALUE_STEPRATE_CONST;
 
         /// <summary>
         /// Byte, so MaturityAge holds 0 to 255; the default is 80.

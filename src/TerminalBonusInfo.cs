@@ -8,7 +8,7 @@ namespace Bralerio.Life.BLServer.ClientWebAPIInfo
     /// </summary>
     public class TerminalBonusInfo : PremiumBaseInfo, IDisposable
     {
-        public double AssumedTerminalBonusRate { get; set; } = -2;
+        public double AssumedTerminalBonusRate { get; set; } = DefaultInfo.DEFAULT_NUMERIC_VALUE_CONST;
 
         public string PolicyStatus { get; set; }
 
